@@ -154,6 +154,21 @@ namespace OEMLicencesInfo
                     SoftLogo = (Image)resource.GetObject("中性logo");
                     LoginImage = (Image)resource.GetObject("中性会员管理系统登陆界面");
                     break;
+                //单机版
+                case "OEMHt":
+                    TrialVersion = Trial;
+                    IsZhongXing = true;
+                    SoftTitle = "示例环保科技有限公司";//显示在软件标题上
+                    CompanyInfo = "示例环保科技有限公司";
+                    Tel = "4000-123-456";
+                    QQNumber ="4000123456 ";
+                    OfficialWebsite = "http://www.membersoft.example";
+                    // The key "logo" has no matching property in Properties.Resources, unlike the
+                    // other keys used in this switch.
+                    SoftIcon = (Icon)resource.GetObject("logo");
+                    SoftLogo = (Image)resource.GetObject("top_单机版");
+                    LoginImage = (Image)resource.GetObject("登录界面_单机版");
+                    break;
                 #endregion
 
                 #region 原厂系列
@@ -254,6 +269,47 @@ namespace OEMLicencesInfo
             #endregion
 
             #region OEM系列
+                case "IxlaVan":
+                    SqlString = "Access_testData";
+                    TrialVersion = Trial;
+                    IsZhongXing = true;
+                    SoftTitle = "远山会员管理系统";//显示在软件标题上
+                    CompanyInfo = "远山会员管理系统";
+                    Tel = "4000-123-456";
+                    QQNumber = "100000001";
+                    OfficialWebsite = "http://www.membersoft.example";
+                    SoftIcon = (Icon)resource.GetObject("致境Icon");
+                    SoftLogo = (Image)resource.GetObject("至境会员管理系统top");
+                    LoginImage = (Image)resource.GetObject("至境会员管理系统登录界面");
+                    break;
+                case "IxlaVanYlc":
+                    SqlString = "Access_TestylcData";
+                    TrialVersion = Trial;
+                    IsZhongXing = true;
+                    SoftTitle = "远山儿童乐园会员管理系统";//显示在软件标题上
+                    CompanyInfo = "远山儿童乐园会员管理系统";
+                    Tel = "4000-123-456";
+                    QQNumber = "100000001";
+                    OfficialWebsite = "http://www.membersoft.example";
+                    SoftIcon = (Icon)resource.GetObject("致境Icon");
+                    SoftLogo = (Image)resource.GetObject("致境儿童乐园top");
+                    LoginImage = (Image)resource.GetObject("致境儿童乐园登陆界面");
+                    break;
+                case "IxlaVanYshs":
+                    SqlString = "Access_TestyshsData";
+                    TrialVersion = Trial;
+                    IsZhongXing = true;
+                    SoftTitle = "远山养生堂会员管理系统";//显示在软件标题上
+                    CompanyInfo = "远山养生堂会员管理系统";
+                    Tel = "4000-123-456";
+                    QQNumber = "100000001";
+                    OfficialWebsite = "http://www.membersoft.example";
+                    SoftIcon = (Icon)resource.GetObject("致境Icon");
+                    SoftLogo = (Image)resource.GetObject("至境养生会所top");
+                    // This variant takes its login picture from the "zhijin养生会所" resource and its
+                    // logo from the "至境养生会所top" resource, not from a matching login/top pair.
+                    LoginImage = (Image)resource.GetObject("zhijin养生会所");
+                    break;
                 // The licence name gets a "Try" suffix for Trial. For example, ("Selravel",
                 // SoftType.Trial) gives "SelravelMemberTry", and any other SoftType value gives
                 // "SelravelMember". CompanyInfoShow, strTel and ShowOfficialWebsite are not set
