@@ -78,9 +78,9 @@ namespace OEMLicencesInfo
         public static bool ShowLeftMainImage = false;
 
         /// <summary>
-        /// Only "Access_TestyshsData" and "Access_TestylcData" are ever assigned here, and no case
-        /// resets it to empty. Once a case sets it, cases that omit it, such as "SelveNex" or
-        /// "OEM", inherit the previous value.
+        /// Only "Access_TestyshsData", "Access_TestylcData" and, in "IxlaVan", "Access_testData" are
+        /// ever assigned here, and no case resets it to empty. Once a case sets it, cases that omit
+        /// it, such as "SelveNex" or "OEM", inherit the previous value.
         /// </summary>
         public static string SqlString = "";//数据库类型设置
         /// <summary>
