@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Text;
 using BelveDor.Common;
 using OEMLicencesInfo;
 
@@ -20,6 +21,8 @@ namespace OEMLicencesExample
                 Console.Error.WriteLine("usage: OEMLicencesExample.exe [name " + string.Join("|", Enum.GetNames(typeof(SoftType))) + "]");
                 return 1;
             }
+            // The titles are Chinese: print UTF-8 whatever the locale.
+            Console.OutputEncoding = new UTF8Encoding(false);
             Console.WriteLine("SoftTitle: " + OEMLicences.SoftTitle);
             Console.WriteLine("CompanyInfo: " + OEMLicences.CompanyInfo);
             Console.WriteLine("CompanyInfoShow: " + OEMLicences.CompanyInfoShow);
