@@ -36,17 +36,16 @@ namespace OEMLicencesInfo
         /// </summary>
         public static bool IsZhongXing = true;
 
-        //是否显示公司相关信息
-        public static String SoftTitle = "会员管理系统";
         //软件标题
-        public static String CompanyInfo = "";
+        public static String SoftTitle = "会员管理系统";
         //公司名称
-        public static bool CompanyInfoShow = true;
+        public static String CompanyInfo = "";
         //是否显示公司相关信息
-        public static String Tel = "4000-123-456";
+        public static bool CompanyInfoShow = true;
         //客服热线
-        public static String SoftVersionName = "Member2012";
+        public static String Tel = "4000-123-456";
         //用于验证 软件使用验证秘钥的名称
+        public static String SoftVersionName = "Member2012";
         //软件密锁及IP控制查询Activate对像的名称
         public static String SoftKeyName = "calleRixC2012";
         //软件类型（试用or正式）
