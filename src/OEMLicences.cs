@@ -120,9 +120,9 @@ namespace OEMLicencesInfo
         /// <param name="Trial">试用or正式</param>
         public static void Set_OEMLicences(string OEM, SoftType Trial)
         {
-            // This is the default licence name. Most cases overwrite it below. "OEM" and the four
-            // garmerix and zhongxing cases do not, so they end with "calleRixC2012TryTrue" for
-            // Trial and "calleRixC2012" for any other SoftType value.
+            // This is the default licence name. Most cases overwrite it below. "OEM", "OEMHt", the
+            // four zhiluo and zhongxing cases and the three IxlaVan cases do not, so they end with
+            // "calleRixC2012TryTrue" for Trial and "calleRixC2012" for any other SoftType value.
             if (Trial == SoftType.Trial)
                 SoftVersionName = "calleRixC2012TryTrue";
             else
@@ -162,8 +162,6 @@ namespace OEMLicencesInfo
                     Tel = "4000-123-456";
                     QQNumber ="4000123456 ";
                     OfficialWebsite = "http://www.membersoft.example";
-                    // The key "logo" has no matching property in Properties.Resources, unlike the
-                    // other keys used in this switch.
                     SoftIcon = (Icon)resource.GetObject("logo");
                     SoftLogo = (Image)resource.GetObject("top_单机版");
                     LoginImage = (Image)resource.GetObject("登录界面_单机版");
